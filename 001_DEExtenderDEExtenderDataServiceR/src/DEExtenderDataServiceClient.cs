@@ -7,6 +7,7 @@ using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
+using DEExtender.Web.BO;
 
 namespace DEExtender.DEExtenderDataServiceRef
 {
