@@ -55,25 +55,26 @@ namespace DEExtender.Web.Services
     public void SetSessionWithSelectedOrders(List<Order> selectedOrders) // Form a new collection that consists only of the selected orders
     {
       OrdersCollection tempOrdersCollection = new OrdersCollection();
-      // A null list throws here; the copy stays local and is dropped when the method returns.
+      // A null list throws here; the copy is kept in the session for the two getters below.
       foreach(Order order2 in selectedOrders)
       {
         tempOrdersCollection.Add(order2);
       }
+      HttpContext.Current.Session["SelectedOrders"] = tempOrdersCollection;
     }
 
     [OperationContract]
     public OrdersCollection GetEditedOrdersFromSession()
     {
-      // Always returns null, so clients must handle a null result.
-      OrdersCollection tempOrderCollection = null;
+      // Null until this session has selected orders, so clients must handle a null result.
+      OrdersCollection tempOrderCollection = (OrdersCollection)HttpContext.Current.Session["SelectedOrders"];
       return tempOrderCollection;
     }
 
     [OperationContract]
     public OrdersCollection GetOrdersInSession()
     {
-      OrdersCollection tempOrderCollection = null;
+      OrdersCollection tempOrderCollection = (OrdersCollection)HttpContext.Current.Session["SelectedOrders"];
       return tempOrderCollection;
     }
   }
