@@ -35,9 +35,12 @@ namespace DEExtender.Tests
         }
 
         [Fact]
-        public void DoWorkCompletes()
+        public void DoWorkCompletesAndTheClientCloses()
         {
-            Assert.Null(Call<AsyncCompletedEventArgs>(Client(), (c, h) => c.DoWorkCompleted += h, c => c.DoWorkAsync()).Error);
+            DEExtenderDataServiceClient client = Client();
+            Assert.Null(Call<AsyncCompletedEventArgs>(client, (c, h) => c.DoWorkCompleted += h, c => c.DoWorkAsync()).Error);
+            Assert.Null(Call<AsyncCompletedEventArgs>(client, (c, h) => c.CloseCompleted += h, c => c.CloseAsync()).Error);
+            Assert.Equal(CommunicationState.Closed, client.State);
         }
 
         [Fact]
