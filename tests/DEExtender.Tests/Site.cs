@@ -8,7 +8,7 @@ using Xunit;
 namespace DEExtender.Tests
 {
     /// <summary>
-    /// Starts the site with 002_DEExtenderWeb/serve.sh on a free port, as the README does, and
+    /// Starts the site with DEExtender.Web/serve.sh on a free port, as the README does, and
     /// stops it with "serve.sh stop PORT" when the tests are done.
     /// </summary>
     public class Site : IDisposable
@@ -24,7 +24,7 @@ namespace DEExtender.Tests
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            script = Path.Combine(root, "002_DEExtenderWeb", "serve.sh");
+            script = Path.Combine(root, "DEExtender.Web", "serve.sh");
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
