@@ -30,7 +30,7 @@ namespace DEExtender.Web.Services
       // equal i.
       for (int i = 1; i < noOfOrders + 1; i++)
       {
-        Order order = new Order((long)i, "Order Name " + i.ToString(), (long)i);
+        Order order = new Order(i, "Order Name " + i.ToString(), i);
         oc.Add(order);
       }
       return oc;      
@@ -56,9 +56,9 @@ namespace DEExtender.Web.Services
     {
       OrdersCollection tempOrdersCollection = new OrdersCollection();
       // A null list throws here; the copy is kept in the session for the two getters below.
-      foreach(Order order2 in selectedOrders)
+      foreach(Order order in selectedOrders)
       {
-        tempOrdersCollection.Add(order2);
+        tempOrdersCollection.Add(order);
       }
       HttpContext.Current.Session["SelectedOrders"] = tempOrdersCollection;
     }
@@ -67,15 +67,13 @@ namespace DEExtender.Web.Services
     public OrdersCollection GetEditedOrdersFromSession()
     {
       // Null until this session has selected orders, so clients must handle a null result.
-      OrdersCollection tempOrderCollection = (OrdersCollection)HttpContext.Current.Session["SelectedOrders"];
-      return tempOrderCollection;
+      return (OrdersCollection)HttpContext.Current.Session["SelectedOrders"];
     }
 
     [OperationContract]
     public OrdersCollection GetOrdersInSession()
     {
-      OrdersCollection tempOrderCollection = (OrdersCollection)HttpContext.Current.Session["SelectedOrders"];
-      return tempOrderCollection;
+      return (OrdersCollection)HttpContext.Current.Session["SelectedOrders"];
     }
   }
 }
